@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Saloon.Tests
+{
+	/// <summary>
+	/// Runs each test in a fresh temporary directory, since clienti.xml and appuntamenti.xml are
+	/// made in the current one, and closes the windows the test opened.
+	/// </summary>
+	public abstract class Ambiente : IDisposable
+	{
+		readonly string cartellaPrecedente = Environment.CurrentDirectory;
+		readonly string cartella = Path.Combine(Path.GetTempPath(), "saloon-" + Guid.NewGuid().ToString("N"));
+
+		protected Ambiente() {
+			Directory.CreateDirectory(cartella);
+			Environment.CurrentDirectory = cartella;
+		}
+
+		public void Dispose() {
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) {
+				f.Close();
+			}
+			Environment.CurrentDirectory = cartellaPrecedente;
+			Directory.Delete(cartella, true);
+		}
+
+		protected static T Mostra<T>(T form) where T : Form {
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		protected static T Controllo<T>(Form form, string nome) where T : Control {
+			return (T)form.Controls.Find(nome, true)[0];
+		}
+
+		protected static void Premi(Form form, string nomePulsante) {
+			Controllo<Button>(form, nomePulsante).PerformClick();
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Fires a protected On... method of a control, as the user's mouse or keyboard would.
+		/// </summary>
+		protected static void Evento(Control controllo, string metodo, EventArgs e) {
+			controllo.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(controllo, new object[] { e });
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Runs the action and answers Yes to the confirmation box it opens.
+		/// </summary>
+		protected static void RispondiSi(Action azione) {
+			var timer = new Timer { Interval = 100 };
+			timer.Tick += (s, e) => {
+				Form domanda = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+				if (domanda != null) {
+					timer.Stop();
+					domanda.DialogResult = DialogResult.Yes;
+				}
+			};
+			timer.Start();
+			azione();
+			timer.Dispose();
+		}
+
+		protected static XmlDocument Leggi(string file) {
+			var documento = new XmlDocument();
+			documento.Load(file);
+			return documento;
+		}
+	}
+}
