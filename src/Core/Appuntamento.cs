@@ -139,8 +139,11 @@ namespace Saloon.Core {
                 string dataString = appuntamento.SelectSingleNode("Data").InnerText;
                 string trattamenti = appuntamento.SelectSingleNode("Trattamenti").InnerText;
                 var idCliente = int.Parse(appuntamento.SelectSingleNode("IdCliente").InnerText);
-                // Loads clienti.xml once for every appointment that matches the day.
+                // Loads clienti.xml once for every appointment that matches the day; appointments
+                // of a deleted client are passed over.
                 var cliente = Cliente.OttieniDaId(idCliente);
+                if (cliente == null)
+                    continue;
                 string contattoCliente = cliente.Nome + " " + cliente.Cognome + " [" + idCliente + "]";
 
                 // Column order is id, date, treatments, client; the sorter's column index follows
@@ -162,6 +165,10 @@ namespace Saloon.Core {
         /// <param name="idCliente">id del cliente</param>
         /// <returns>gli appuntamenti del cliente</returns>
         public static Appuntamento[] OttieniPerCliente(int idCliente) {
+            // Before the first appointment is saved there is no file, and so no appointments.
+            if (!File.Exists(percorsoFile))
+                return new Appuntamento[0];
+
             XmlDocument documento = new XmlDocument();
             documento.Load(percorsoFile);
             // Only Data and Trattamenti are filled in; Id is not read and IdCliente stays 0 in the

@@ -113,13 +113,15 @@ namespace Saloon.Core {
         /// <summary>
         /// Ottiene il cliente tramite id
         /// </summary>
-        /// <returns>oggetto cliente</returns>
+        /// <returns>oggetto cliente, o null se nessun cliente ha quell'id</returns>
         public static Cliente OttieniDaId(int id) {
             XmlDocument documento = new XmlDocument();
             documento.Load(percorsoFile);
 
             // carica il nodo richiesto in base all'ID
             XmlNode nodoCliente = documento.DocumentElement.SelectSingleNode("Cliente[Id = '" + id + "']");
+            if (nodoCliente == null)
+                return null;
 
             // SchedaColore is not read, so it stays null in the returned object.
             return new Cliente() {
