@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
+using Saloon.Core;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -70,6 +71,19 @@ namespace Saloon.Tests
 			timer.Start();
 			azione();
 			timer.Dispose();
+		}
+
+		/// <summary>
+		/// Saves a client through the program's own class and answers the id it was given.
+		/// </summary>
+		protected static int NuovoCliente(string nome, string cognome) {
+			new Cliente { Nome = nome, Cognome = cognome, Indirizzo = "Via Roma 1", Telefono = "0123", SchedaColore = "5.3" }.Salva();
+			return int.Parse(Cliente.OttieniTuttiListViewItem().Last().Text);
+		}
+
+		protected static int NuovoAppuntamento(string data, string trattamenti, int idCliente) {
+			new Appuntamento { Data = data, Trattamenti = trattamenti, IdCliente = idCliente }.Salva();
+			return int.Parse(Leggi("appuntamenti.xml").DocumentElement.LastChild.FirstChild.InnerText);
 		}
 
 		protected static XmlDocument Leggi(string file) {

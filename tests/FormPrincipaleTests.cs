@@ -8,6 +8,7 @@ namespace Saloon.Tests
 	{
 		[Fact]
 		public void PulsantiApronoUnaSolaFinestraPerTipo() {
+			var prima = Application.OpenForms.Cast<Form>().ToList();
 			var form = Mostra(new FormPrincipale());
 
 			Premi(form, "buttonClienti");
@@ -15,7 +16,7 @@ namespace Saloon.Tests
 			Premi(form, "buttonClienti");
 			Premi(form, "buttonAppuntamenti");
 
-			var aperti = Application.OpenForms.Cast<Form>().ToList();
+			var aperti = Application.OpenForms.Cast<Form>().Except(prima).ToList();
 			Assert.Single(aperti.OfType<FormClienti>());
 			Assert.Single(aperti.OfType<FormAppuntamenti>());
 		}

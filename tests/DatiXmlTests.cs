@@ -1,0 +1,48 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Saloon.Core;
+using Xunit;
+
+namespace Saloon.Tests
+{
+	/// <summary>
+	/// The rules of clienti.xml and appuntamenti.xml that every window rests on.
+	/// </summary>
+	public class DatiXmlTests : Ambiente
+	{
+		[Fact]
+		public void IdNuoviDopoEliminazioniEModificheNonRipetonoQuelliEsistenti() {
+			int primo = NuovoCliente("Anna", "Bianchi");
+			int secondo = NuovoCliente("Bruno", "Rossi");
+			int terzo = NuovoCliente("Carla", "Verdi");
+			Cliente.Elimina(secondo);
+			Cliente.Modifica(terzo, "Carla", "Neri", "", "", "");
+			Assert.Equal(terzo + 1, NuovoCliente("Dario", "Gialli"));
+
+			NuovoAppuntamento("20/12/2026 10:00", "Taglio", primo);
+			int medio = NuovoAppuntamento("20/12/2026 11:00", "Piega", primo);
+			int ultimo = NuovoAppuntamento("20/12/2026 12:00", "Colore", primo);
+			Appuntamento.Elimina(medio);
+			Appuntamento.Modifica(ultimo, "20/12/2026 12:30", "Colore", primo.ToString());
+			Assert.Equal(ultimo + 1, NuovoAppuntamento("20/12/2026 13:00", "Taglio", primo));
+		}
+
+		[Fact]
+		public void CaratteriSpecialiXmlSalvatiERilettiUguali() {
+			const string testo = "D'Amico & <Figli> \"Srl\"";
+			new Cliente { Nome = testo, Cognome = testo, Indirizzo = testo, Telefono = testo, SchedaColore = testo }.Salva();
+			int id = int.Parse(Cliente.OttieniTuttiListViewItem().Last().Text);
+			Cliente.Modifica(id, testo, testo, testo, testo, testo + "!");
+			var riga = Cliente.OttieniTuttiListViewItem().Single().SubItems.Cast<ListViewItem.ListViewSubItem>();
+			Assert.Equal(new[] { testo, testo, testo, testo, testo + "!" }, riga.Skip(1).Select(s => s.Text));
+
+			int idAppuntamento = NuovoAppuntamento("20/12/2026 10:00", testo, id);
+			Assert.Equal(testo, Appuntamento.OttieniPerCliente(id).Single().Trattamenti);
+			Appuntamento.Modifica(idAppuntamento, "20/12/2026 10:00", testo + "!", id.ToString());
+			var appuntamento = Appuntamento.OttieniTuttiListViewItem(new DateTime(2026, 12, 20)).Single();
+			Assert.Equal(testo + "!", appuntamento.SubItems[2].Text);
+			Assert.Equal(testo + " " + testo + " [" + id + "]", appuntamento.SubItems[3].Text);
+		}
+	}
+}
