@@ -49,6 +49,13 @@ namespace Saloon.Tests
 		}
 
 		/// <summary>
+		/// The texts of a list row, one for each column.
+		/// </summary>
+		protected static string[] Testi(ListViewItem riga) {
+			return riga.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+		}
+
+		/// <summary>
 		/// Fires a protected On... method of a control, as the user's mouse or keyboard would.
 		/// </summary>
 		protected static void Evento(Control controllo, string metodo, EventArgs e) {

@@ -25,8 +25,7 @@ namespace Saloon.Tests
 		}
 
 		string[][] Righe() {
-			return lista.Items.Cast<ListViewItem>()
-				.Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
+			return lista.Items.Cast<ListViewItem>().Select(Testi).ToArray();
 		}
 
 		static string[] Salvato(int id) {

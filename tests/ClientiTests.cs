@@ -38,10 +38,9 @@ namespace Saloon.Tests
 			Premi(form, "buttonSalvaCliente");
 			Premi(form, "buttonElencoClienti");
 
-			var riga = Assert.Single(lista.Items.Cast<ListViewItem>()).SubItems;
-			int.Parse(riga[0].Text);
-			Assert.Equal(new[] { "Mario", "Rossi", "Via Roma 1", "0123", "5.3" },
-				riga.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(s => s.Text));
+			var riga = Testi(Assert.Single(lista.Items.Cast<ListViewItem>()));
+			int.Parse(riga[0]);
+			Assert.Equal(new[] { "Mario", "Rossi", "Via Roma 1", "0123", "5.3" }, riga.Skip(1));
 		}
 
 		[Fact]
@@ -54,9 +53,8 @@ namespace Saloon.Tests
 			Controllo<TextBox>(form, "textBoxModificaTelefono").Text = "0456";
 			Premi(form, "buttonModifica");
 
-			var riga = Assert.Single(Cliente.OttieniTuttiListViewItem()).SubItems;
-			Assert.Equal(new[] { "Luigi", "Rossi", "Via Roma 1", "0456", "5.3" },
-				riga.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(s => s.Text));
+			var riga = Testi(Assert.Single(Cliente.OttieniTuttiListViewItem()));
+			Assert.Equal(new[] { "Luigi", "Rossi", "Via Roma 1", "0456", "5.3" }, riga.Skip(1));
 		}
 
 		[Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using Saloon.Core;
 using Xunit;
 
@@ -34,8 +33,8 @@ namespace Saloon.Tests
 			new Cliente { Nome = testo, Cognome = testo, Indirizzo = testo, Telefono = testo, SchedaColore = testo }.Salva();
 			int id = int.Parse(Cliente.OttieniTuttiListViewItem().Last().Text);
 			Cliente.Modifica(id, testo, testo, testo, testo, testo + "!");
-			var riga = Cliente.OttieniTuttiListViewItem().Single().SubItems.Cast<ListViewItem.ListViewSubItem>();
-			Assert.Equal(new[] { testo, testo, testo, testo, testo + "!" }, riga.Skip(1).Select(s => s.Text));
+			var riga = Testi(Cliente.OttieniTuttiListViewItem().Single());
+			Assert.Equal(new[] { testo, testo, testo, testo, testo + "!" }, riga.Skip(1));
 
 			int idAppuntamento = NuovoAppuntamento("20/12/2026 10:00", testo, id);
 			Assert.Equal(testo, Appuntamento.OttieniPerCliente(id).Single().Trattamenti);
