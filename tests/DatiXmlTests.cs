@@ -17,7 +17,11 @@ namespace Saloon.Tests
 			int terzo = NuovoCliente("Carla", "Verdi");
 			Cliente.Elimina(secondo);
 			Cliente.Modifica(terzo, "Carla", "Neri", "", "", "");
-			Assert.Equal(terzo + 1, NuovoCliente("Dario", "Gialli"));
+			int quarto = NuovoCliente("Dario", "Gialli");
+			Assert.Equal(terzo + 1, quarto);
+			// The last client's id is not given again, or the new client would take its appointments.
+			Cliente.Elimina(quarto);
+			Assert.Equal(quarto + 1, NuovoCliente("Elena", "Neri"));
 
 			NuovoAppuntamento("20/12/2026 10:00", "Taglio", primo);
 			int medio = NuovoAppuntamento("20/12/2026 11:00", "Piega", primo);

@@ -17,8 +17,7 @@ namespace Saloon.Core {
 
         private const string percorsoFile = "clienti.xml";
         /// <summary>
-        /// Shared by all instances and set from the file's last entry by AumentaId before each
-        /// save.
+        /// Shared by all instances and set from the file by AumentaId before each save.
         /// </summary>
         private static int id;
 
@@ -48,6 +47,9 @@ namespace Saloon.Core {
             XmlElement radice = documento.DocumentElement;
             // Must follow the file-creation step, since it reloads the file to read the last id.
             AumentaId();
+            // The root keeps the last id given, so that it is not given again once that client is
+            // deleted.
+            radice.SetAttribute("UltimoId", id.ToString());
 
             // crea il nuovo nodo da inserire con i dati del cliente da salvare
             XmlNode nuovoNodo = documento.CreateNode(XmlNodeType.Element, "Cliente", "");
@@ -106,8 +108,12 @@ namespace Saloon.Core {
             // se esiste almeno un elemento usa l'id dell'ultimo cliente aggiunto per aumentare il parametro id
             if (documento.DocumentElement.ChildNodes.Count > 0)
                 id = int.Parse(documento.DocumentElement.LastChild.FirstChild.InnerText);
+            // Salva writes UltimoId on the root; a file saved before it has none.
+            if (documento.DocumentElement.HasAttribute("UltimoId"))
+                id = int.Parse(documento.DocumentElement.GetAttribute("UltimoId"));
 
-            // On an empty root, id keeps its previous static value and is only incremented.
+            // On an empty root with no UltimoId, id keeps its previous static value and is only
+            // incremented.
             id++;
         }
         /// <summary>
