@@ -40,7 +40,10 @@ namespace Saloon
         private void buttonNuovoAppuntamento_Click(object sender, EventArgs e)
         {
             // This panel sits inside panelElencoAppuntamenti at (0,0) with the same size, so
-            // showing it covers the calendar and the list.
+            // showing it covers the calendar and the list. The form-level edit and detail panels
+            // are drawn over it, so they are hidden first.
+            panelModificaAppuntamento.Visible = false;
+            panelDettaglioAppuntamento.Visible = false;
             panelNuovoAppuntamento.Visible = true;
             labelSalvataggio.Visible = false;
 
@@ -90,8 +93,9 @@ namespace Saloon
         private void buttonSalva_Click(object sender, EventArgs e)
         {
 
-            // Only SelectedItem is checked, but the id is then parsed from Text.
-            if(comboBoxNuovoCliente.SelectedItem == null){
+            // The id is parsed from Text, so Text must be one of the items: after a save the text
+            // is reset while the selection stays, and the user may also type in the combo.
+            if(comboBoxNuovoCliente.SelectedItem == null || !comboBoxNuovoCliente.Items.Contains(comboBoxNuovoCliente.Text)){
                 MessageBox.Show("Selezionare il cliente!", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -104,8 +108,7 @@ namespace Saloon
 
             // The client id is read back from the "... [id]" text built when the combo was filled.
             // For "Rossi Mario [12]": '[' is at 12 and the length is 16, so lenghtSub = 15 - 12 =
-            // 3 and Substring(13, 2) gives "12". int.Parse throws if the text does not end with
-            // "[id]".
+            // 3 and Substring(13, 2) gives "12".
             int index = comboBoxNuovoCliente.Text.IndexOf('[');
             int lenghtSub = (comboBoxNuovoCliente.Text.Length - 1) - index;
             string idCliente = comboBoxNuovoCliente.Text.Substring(index + 1, lenghtSub-1);
@@ -192,8 +195,7 @@ namespace Saloon
                 dateTimePickerModificaData.Value = DateTime.Parse(listViewAppuntamenti.SelectedItems[0].SubItems[1].Text);
                 textBoxModificaTrattamenti.Text = listViewAppuntamenti.SelectedItems[0].SubItems[2].Text;
                 // buttonModifica_Click reads the client id from this text between '[' and the last
-                // character. When Aggiorna is pressed, the text must be in that form, or a combo
-                // item must be chosen.
+                // character. Aggiorna accepts it only while it is one of the combo's items.
                 comboBoxModificaCliente.Text = listViewAppuntamenti.SelectedItems[0].SubItems[3].Text;
 
             }
@@ -211,6 +213,12 @@ namespace Saloon
             int id = int.Parse(textBoxModifcaId.Text);
             string data = dateTimePickerModificaData.Text;
             string trattamenti = textBoxModificaTrattamenti.Text;
+            // As in buttonSalva_Click, a text that is not one of the items has no "[id]" to read.
+            if (!comboBoxModificaCliente.Items.Contains(comboBoxModificaCliente.Text))
+            {
+                MessageBox.Show("Selezionare il cliente!", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // Same "[id]" extraction as in buttonSalva_Click. Here the result is passed on as a
             // string, not parsed to int.
             int index = comboBoxModificaCliente.Text.IndexOf('[');

@@ -98,6 +98,10 @@ namespace Saloon
 		void ListViewClientiKeyDown(object sender, KeyEventArgs e) {
 			switch (e.KeyCode) {
 				case Keys.Enter:
+					// Enter with nothing selected does nothing, as in FormAppuntamenti.
+					if (listViewClienti.SelectedItems.Count == 0) {
+						break;
+					}
 					panelDettaglioCliente.Visible = true;
 					buttonModificaCliente.Enabled = false;
 					buttonEliminaCliente.Enabled = false;

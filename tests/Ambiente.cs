@@ -64,7 +64,7 @@ namespace Saloon.Tests
 		}
 
 		/// <summary>
-		/// Runs the action and answers Yes to the confirmation box it opens.
+		/// Runs the action and answers Yes to the confirmation box it opens, or closes its warning.
 		/// </summary>
 		protected static void RispondiSi(Action azione) {
 			var timer = new Timer { Interval = 100 };

@@ -51,6 +51,8 @@ namespace Saloon.Tests
 			Assert.Contains("Mario Rossi [" + idMario + "]", combo.Items.Cast<string>());
 			Scegli(combo, idMario);
 			Premi(form, "buttonSalva");
+			// Saving again: the combo's text is reset after a save, though its selection stays.
+			RispondiSi(() => Premi(form, "buttonSalva"));
 
 			var appuntamento = Leggi("appuntamenti.xml").DocumentElement.ChildNodes.Cast<XmlNode>().Single();
 			Assert.Equal(new[] { "20/12/2026 15:45", "Piega", idMario.ToString() },
@@ -81,7 +83,13 @@ namespace Saloon.Tests
 			Premi(form, "buttonModificaAppuntamento");
 			Controllo<DateTimePicker>(form, "dateTimePickerModificaData").Value = giorno.AddDays(1).AddHours(9.5);
 			Controllo<TextBox>(form, "textBoxModificaTrattamenti").Text = "Colore";
-			Scegli(Controllo<ComboBox>(form, "comboBoxModificaCliente"), idAnna);
+			var combo = Controllo<ComboBox>(form, "comboBoxModificaCliente");
+			// A client typed without its "[id]" is refused, and the appointment stays as it was.
+			combo.Text = "Anna Bianchi";
+			RispondiSi(() => Premi(form, "buttonModifica"));
+			Assert.Equal(new[] { id.ToString(), "20/12/2026 10:00", "Taglio", idMario.ToString() }, Salvato(id));
+
+			Scegli(combo, idAnna);
 			Premi(form, "buttonModifica");
 
 			Assert.Equal(new[] { id.ToString(), "21/12/2026 09:30", "Colore", idAnna.ToString() }, Salvato(id));

@@ -107,10 +107,15 @@ namespace Saloon.Tests
 		public void DettaglioPrimaDiOgniAppuntamento() {
 			NuovoCliente("Mario", "Rossi");
 			ApriForm();
+			var dettaglio = Controllo<Panel>(form, "panelDettaglioCliente");
+
+			// Enter with no row selected opens nothing.
+			Evento(lista, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+			Assert.False(dettaglio.Visible);
 
 			ApriDettaglio("Mario", false);
 
-			Assert.True(Controllo<Panel>(form, "panelDettaglioCliente").Visible);
+			Assert.True(dettaglio.Visible);
 			Assert.Equal("", Controllo<Label>(form, "labelDettaglioAppuntamenti").Text);
 		}
 
