@@ -84,13 +84,13 @@ namespace Saloon.Core {
         /// <summary>
         /// Elimina un cliente dal file XML
         /// </summary>
-        /// <param name="indiceCliente">id del cliente da eliminare</param>
-        public static void Elimina(int indiceCliente) {
+        /// <param name="idCliente">id del cliente da eliminare</param>
+        public static void Elimina(int idCliente) {
             XmlDocument documento = new XmlDocument();
             documento.Load(percorsoFile);
 
             // carica il nodo del cliente da eliminare in base all'ID e lo elimina
-            XmlNode daEliminare = documento.DocumentElement.SelectSingleNode("Cliente[Id = '" + indiceCliente + "']");
+            XmlNode daEliminare = documento.DocumentElement.SelectSingleNode("Cliente[Id = '" + idCliente + "']");
             // Deleting a client does not touch appointments that refer to its id in
             // appuntamenti.xml.
             documento.DocumentElement.RemoveChild(daEliminare);
