@@ -275,9 +275,7 @@ namespace Saloon
         private void listViewAppuntamenti_KeyDown(object sender, KeyEventArgs e)
         {
 
-            Keys chiaveCodice = e.KeyCode;
-
-            switch (chiaveCodice)
+            switch (e.KeyCode)
             {
                 case Keys.Enter:
 

@@ -117,7 +117,7 @@ namespace Saloon
 					// being the date and the treatments.
 					labelDettaglioAppuntamenti.Text = String.Empty;
 					foreach(Appuntamento a in Appuntamento.OttieniPerCliente(int.Parse(listViewClienti.SelectedItems[0].SubItems[0].Text))) {
-						labelDettaglioAppuntamenti.Text += a.Data.ToString() + " " + a.Trattamenti + "\r\n";
+						labelDettaglioAppuntamenti.Text += a.Data + " " + a.Trattamenti + "\r\n";
 					}
 					break;
 				case Keys.Delete:
@@ -186,7 +186,7 @@ namespace Saloon
 			labelDettaglioSchedaColore.Text = listViewClienti.SelectedItems[0].SubItems[5].Text;
 			labelDettaglioAppuntamenti.Text = String.Empty;
 			foreach(Appuntamento a in Appuntamento.OttieniPerCliente(int.Parse(listViewClienti.SelectedItems[0].SubItems[0].Text))) {
-				labelDettaglioAppuntamenti.Text += a.Data.ToString() + " " + a.Trattamenti + "\r\n";
+				labelDettaglioAppuntamenti.Text += a.Data + " " + a.Trattamenti + "\r\n";
 			}
 		}
 		
